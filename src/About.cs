@@ -10,7 +10,7 @@ namespace OPC_FibroLaser {
     public partial class About : System.Windows.Forms.Form {
         #region COMPONENTS
 
-        private ProductActivation.Form_ViewLicense m_FormViewLicense;
+        private ProductActivation.Form_ProductActivation m_FormViewLicense;
         public int m_NumCurrentTagUsed;
         public Form1 main;
 
@@ -21,7 +21,7 @@ namespace OPC_FibroLaser {
         /// <summary>
         /// _main must not be null, because the constructor reads its settings.
         /// </summary>
-        public About(Form1 _main, ProductActivation.Form_ViewLicense m_FormViewLicense,  int NumCurrentTagUsed) {
+        public About(Form1 _main, ProductActivation.Form_ProductActivation m_FormViewLicense,  int NumCurrentTagUsed) {
             InitializeComponent();
 
             this.main = _main;

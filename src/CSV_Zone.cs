@@ -1,5 +1,4 @@
 using System;
-using S4SObjectListView;
 
 namespace OPC_FibroLaser
 {

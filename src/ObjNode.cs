@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Net.Sockets;
-using S4S_OPCServer;
 
 namespace OPC_FibroLaser {
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Net.Sockets;
-using S4S_OPCServer;
 
 namespace OPC_FibroLaser {
 	/// <summary>

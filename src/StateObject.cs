@@ -1,6 +1,5 @@
 using System.Net.Sockets;
 using System.Text;
-using S4S_OPCServer;
 
 namespace OPC_FibroLaser {
 	/// <summary>

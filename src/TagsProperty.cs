@@ -1,7 +1,5 @@
 using System;
 using System.Net.Sockets;
-using WelmeDor.OPC.DataDefinition;
-using S4S_OPCServer;
 
 
 namespace OPC_FibroLaser {

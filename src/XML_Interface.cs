@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Timers;
 using System.Diagnostics;
 using System.Xml;
-using BRADATO_OPC_Library;
 using System.Collections.Generic;
 using System.Text;
 using System.Linq;

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Forms;
 using System.Timers;
-using BRADATO_OPC_Library;
 
 namespace OPC_FibroLaser
 {

@@ -5,13 +5,8 @@ using System.Windows.Forms;
 using System.Security.AccessControl;
 
 
-using OpenPlus.OpenTags;
 
-using OpenPlus.OpenAlarm;
 
-using OpenPlus.OpenUsers;
-using OpenPlus.OpenLogs;
-using OpenPlus.OpenClasses;
 
 namespace OPC_FibroLaser
 {
