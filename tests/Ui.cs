@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using OPC_FibroLaser;
+
+namespace OPC_Server.Tests
+{
+    /// <summary>
+    /// Test helpers: reaching the forms' private controls and handlers, answering modal dialogs
+    /// and message boxes, and starting from a clean program folder.
+    /// </summary>
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, Any).GetValue(target);
+        }
+
+        /// <summary>Calls an event handler such as button_Save_Click(sender, e).</summary>
+        public static void Raise(object target, string handler, EventArgs e = null)
+        {
+            target.GetType().GetMethod(handler, Any).Invoke(target, new object[] { null, e ?? EventArgs.Empty });
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, Any).Invoke(target, args);
+        }
+
+        /// <summary>
+        /// Removes the configuration and zone files from the program folder, so a new Form1 starts
+        /// with the defaults.
+        /// </summary>
+        public static void CleanProgramFolder()
+        {
+            foreach (string file in Directory.GetFiles(Application.StartupPath, "*.csv").Concat(Directory.GetFiles(Application.StartupPath, "Configure.xml")))
+                File.Delete(file);
+        }
+
+        /// <summary>
+        /// Writes a Configure.xml holding the given subsystems, each with its own zone file.
+        /// </summary>
+        public static void WriteConfiguration(params XML_SUBSYSTEM[] subsystems)
+        {
+            CleanProgramFolder();
+            XML_Interface xml = new XML_Interface();
+            for (int i = 0; i < subsystems.Length; i++)
+            {
+                subsystems[i].CSVInterface.strPathCSVFile = Path.Combine(Application.StartupPath, "SUBSYSTEM_" + (i + 1) + "_ZONE.csv");
+                subsystems[i].CSVInterface.saveCSV();
+                xml.listSUBSYSTEM.Add(subsystems[i]);
+            }
+            xml.saveXML();
+        }
+
+        public static XML_SUBSYSTEM Subsystem(string description, string connectionType = "1", string ip = "127.0.0.1", string port = "5000", string fibreChannels = "1")
+        {
+            XML_SUBSYSTEM subsystem = new XML_SUBSYSTEM();
+            subsystem.strDescription = description;
+            subsystem.strTAG_Name = description;
+            subsystem.strConnectionType = connectionType;
+            subsystem.strTCP_IP = ip;
+            subsystem.strTCP_Port = port;
+            subsystem.strNumFibreChannel = fibreChannels;
+            return subsystem;
+        }
+
+        /// <summary>
+        /// Runs action, which opens modal forms; each new form that shows is handed in turn to the
+        /// next step. Any form still open after the time limit is closed, so a test never hangs.
+        /// </summary>
+        public static void WithDialogs(Action action, params Action<Form>[] steps)
+        {
+            Queue<Action<Form>> queue = new Queue<Action<Form>>(steps);
+            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            DateTime limit = DateTime.Now.AddSeconds(20);
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !seen.Contains(f));
+                    if (DateTime.Now > limit)
+                    {
+                        timer.Stop();
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !seen.Contains(f)).ToList())
+                            open.Close();
+                    }
+                    else if (form != null && queue.Count > 0)
+                    {
+                        seen.Add(form);
+                        queue.Dequeue()(form);
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            if (queue.Count > 0)
+                throw new InvalidOperationException(queue.Count + " expected dialog(s) did not show");
+        }
+
+        /// <summary>A step that answers a message box, keeping its text.</summary>
+        public static Action<Form> Answer(List<string> texts)
+        {
+            return form =>
+            {
+                texts.Add(string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text)) + " " + form.Text);
+                form.Close();
+            };
+        }
+    }
+}
