@@ -103,12 +103,13 @@ namespace OPC_Server.Tests
                 throw new InvalidOperationException(queue.Count + " expected dialog(s) did not show");
         }
 
-        /// <summary>A step that answers a message box, keeping its text.</summary>
-        public static Action<Form> Answer(List<string> texts)
+        /// <summary>A step that closes a message box, keeping its text (Mono draws it from a field).</summary>
+        public static Action<Form> Answer(List<string> texts, DialogResult answer = DialogResult.OK)
         {
             return form =>
             {
-                texts.Add(string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text)) + " " + form.Text);
+                texts.Add(form.GetType().GetField("msgbox_text", Any)?.GetValue(form) as string);
+                form.DialogResult = answer;
                 form.Close();
             };
         }
