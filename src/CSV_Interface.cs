@@ -97,7 +97,8 @@ namespace OPC_FibroLaser
                                 if (row.Count == 5)
                                     listZONE.Add(new CSV_Zone(row[0], row[1], row[2], row[3], row[4], "", ""));
                                 else
-                                    listZONE.Add(new CSV_Zone(row[0], row[1], row[2], row[3], row[4], row[5], row[6]));
+                                    // The reader drops an empty last field, so an empty fault ID gives six fields.
+                                    listZONE.Add(new CSV_Zone(row[0], row[1], row[2], row[3], row[4], row[5], row.Count > 6 ? row[6] : ""));
                         // A blank line makes ReadRow return false, so zones after it are dropped.
                         // The list is then re-sorted.
                         listZONE = listZONE.OrderBy(o => Convert.ToInt16(o.FibreNumber)).ThenBy(c => Convert.ToInt16(c.Index)).ToList();

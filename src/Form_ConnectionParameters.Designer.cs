@@ -808,7 +808,7 @@ namespace OPC_FibroLaser
             this.comboBox_SC_Parity.Name = "comboBox_SC_Parity";
             this.comboBox_SC_Parity.Size = new System.Drawing.Size(121, 21);
             this.comboBox_SC_Parity.TabIndex = 61;
-            this.toolTip1.SetToolTip(this.comboBox_SC_Parity, "The values for this property can be: None, Event, Mark, Odd, Space. The default v" +
+            this.toolTip1.SetToolTip(this.comboBox_SC_Parity, "The values for this property can be: None, Even, Mark, Odd, Space. The default v" +
         "alue is None.");
             this.comboBox_SC_Parity.UseWaitCursor = true;
             this.comboBox_SC_Parity.SelectedIndexChanged += new System.EventHandler(this.comboBox_SC_Parity_SelectedIndexChanged);

@@ -401,7 +401,9 @@ namespace OPC_FibroLaser
             this.listTempGateway.Add ( new XML_SUBSYSTEM () );
             this.indexGateway = this.listTempGateway.Count - 1;
 
-            // Load zone file
+            // Load zone file, named after the number of the subsystem
+            this.listTempGateway[ indexGateway ].CSVInterface.indexGateway = indexGateway;
+            this.listTempGateway[ indexGateway ].CSVInterface.strPathCSVFile = String.Format ( @"{0}\SUBSYSTEM_{1}_ZONE.csv", Application.StartupPath, indexGateway + 1 );
             this.listTempGateway[ indexGateway ].CSVInterface.loadCSV ();
 
             // Update the TAG name with the number of the subsystem.
@@ -644,18 +646,16 @@ namespace OPC_FibroLaser
             string fibreChannel = ( ( this.indexFibroChannel + 1 ) ).ToString ();
             List<CSV_Zone> tmpList = listTempGateway[ indexGateway ].CSVInterface.listZONE.Where ( f => f.FibreNumber == fibreChannel ).ToList ();
 
-            int currentIndex = 0;
             foreach ( CSV_Zone item in tmpList )
             {
                 string[] row = new string[ 8 ];
                 item.getArray ( row );
 
-                // Add at the end an index for geting the of the zone in the list.
-                row[ 7 ] = currentIndex.ToString ();
+                // Add at the end the index of the zone in the subsystem's whole zone list.
+                row[ 7 ] = listTempGateway[ indexGateway ].CSVInterface.listZONE.IndexOf ( item ).ToString ();
 
                 // Creo una nuova riga
                 this.dataGridView_Zone.Rows.Add ( row );
-                currentIndex++;
             }
 
             // Verifica di missing zone and same index
@@ -675,8 +675,8 @@ namespace OPC_FibroLaser
             Int16 numberFibroChannel = Convert.ToInt16 ( listTempGateway [ indexGateway ].strNumFibreChannel );
             // Check Number of zone stored.
             int numberZones = listTempGateway [ indexGateway ].CSVInterface.listZONE.Count;
-            //Zone image doesnt't change after first cell click, so I return.
-            if ( ( ( this.dataGridView_Zone.Rows.Count - 1 ) < numberZones ) )
+            // The check needs every zone of the subsystem shown in the grid, so otherwise I return.
+            if ( this.dataGridView_Zone.Rows.Count < numberZones )
             {
                 return;
             }

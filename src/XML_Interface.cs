@@ -124,7 +124,7 @@ namespace OPC_FibroLaser
             xmlTextWriter.WriteWhitespace("\n\t");
             xmlTextWriter.WriteComment("  BaudRate: (Serial COM) The baud rate must be supported by the user's serial driver. The default value is 19200 bits per second (bps).");
             xmlTextWriter.WriteWhitespace("\n\t");
-            xmlTextWriter.WriteComment("  Parity: (Serial COM) The values for this property can be: None, Event, Mark, Odd, Space. The default value is None.");
+            xmlTextWriter.WriteComment("  Parity: (Serial COM) The values for this property can be: None, Even, Mark, Odd, Space. The default value is None.");
             xmlTextWriter.WriteWhitespace("\n\t");
             xmlTextWriter.WriteComment("  StopBits: (Serial COM) The values for this property can be: None, One, OnePointFive, Two. The default value is One.");
             xmlTextWriter.WriteWhitespace("\n\t");
@@ -491,7 +491,7 @@ namespace OPC_FibroLaser
                                             case "Parity":
                                                 try
                                                 {
-                                                    if (reader.Value == "None" || reader.Value == "none" || reader.Value == "Event" || reader.Value == "event" || reader.Value == "Mark" || reader.Value == "mark" || reader.Value == "Odd" || reader.Value == "odd" || reader.Value == "Space" || reader.Value == "space")
+                                                    if (reader.Value == "None" || reader.Value == "none" || reader.Value == "Even" || reader.Value == "even" || reader.Value == "Mark" || reader.Value == "mark" || reader.Value == "Odd" || reader.Value == "odd" || reader.Value == "Space" || reader.Value == "space")
                                                         parity = reader.Value;
                                                     else
                                                         parity = "None";

@@ -103,6 +103,27 @@ namespace OPC_Server.Tests
                 throw new InvalidOperationException(queue.Count + " expected dialog(s) did not show");
         }
 
+        /// <summary>
+        /// The configuration dialog on copies of the subsystems, as Form1 opens it.
+        /// </summary>
+        public static Form_ConnectionParameters Parameters(Form1 form)
+        {
+            Form_ConnectionParameters parameters = new Form_ConnectionParameters();
+            parameters.listTempGateway = form.XMLInterface.listSUBSYSTEM.Select(s => new XML_SUBSYSTEM(s)).ToList();
+            parameters.initialize(form);
+            return parameters;
+        }
+
+        /// <summary>A step that picks a file in Mono's file dialog, as a user types its name.</summary>
+        public static Action<Form> ChooseFile(FileDialog dialog, string path)
+        {
+            return form =>
+            {
+                Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Field<Button>(dialog, "openSaveButton").PerformClick();
+            };
+        }
+
         /// <summary>A step that closes a message box, keeping its text (Mono draws it from a field).</summary>
         public static Action<Form> Answer(List<string> texts, DialogResult answer = DialogResult.OK)
         {
