@@ -18,7 +18,10 @@ namespace OPC_Server.Tests
 
         public static T Field<T>(object target, string name)
         {
-            return (T)target.GetType().GetField(name, Any).GetValue(target);
+            Type type = target.GetType();
+            while (type.GetField(name, Any) == null)
+                type = type.BaseType;
+            return (T)type.GetField(name, Any).GetValue(target);
         }
 
         /// <summary>Calls an event handler such as button_Save_Click(sender, e).</summary>
@@ -92,8 +95,11 @@ namespace OPC_Server.Tests
                     }
                     else if (form != null && queue.Count > 0)
                     {
+                        // Posted, not called: Mono does not tick a timer again while its handler
+                        // runs, and a step may open the next modal dialog.
                         seen.Add(form);
-                        queue.Dequeue()(form);
+                        Action<Form> step = queue.Dequeue();
+                        form.BeginInvoke((MethodInvoker)(() => step(form)));
                     }
                 };
                 timer.Start();
