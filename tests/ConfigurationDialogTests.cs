@@ -91,5 +91,137 @@ namespace OPC_Server.Tests
             xml.loadXML();
             Assert.Equal("Even", xml.listSUBSYSTEM[0].strSerialPort_parity);
         }
+
+        [Fact]
+        public void SubsystemTab_AddBrowseRemove()
+        {
+            Ui.CleanProgramFolder();
+            using (Form1 form = new Form1())
+            using (Form_ConnectionParameters parameters = Ui.Parameters(form))
+            {
+                Ui.Raise(parameters, "button_Add_Subsystem_Click");
+                parameters.textBox_Gateway_Description.Text = "Tunnel B";
+                Assert.Equal(2, parameters.listTempGateway.Count);
+                Assert.Equal("2", Ui.Field<TextBox>(parameters, "textBox_ID_Current").Text);
+
+                Ui.Raise(parameters, "buttonLeft_Click");
+                Assert.Equal("EXAMPLE", parameters.textBox_Gateway_Description.Text);
+                Assert.False(Ui.Field<Button>(parameters, "buttonLeft").Enabled);
+                Ui.Raise(parameters, "buttonRight_Click");
+                Assert.Equal("Tunnel B", parameters.textBox_Gateway_Description.Text);
+
+                Ui.Raise(parameters, "button_Remove_Subsystem_Click");
+                Assert.Equal("EXAMPLE", Assert.Single(parameters.listTempGateway).strDescription);
+                Assert.False(Ui.Field<Button>(parameters, "button_Remove_Subsystem").Enabled);
+            }
+        }
+
+        [Fact]
+        public void SubsystemTab_DuplicatesFlaggedAndBlockClosing()
+        {
+            Ui.CleanProgramFolder();
+            using (Form1 form = new Form1())
+            using (Form_ConnectionParameters parameters = Ui.Parameters(form))
+            {
+                Ui.Raise(parameters, "button_Add_Subsystem_Click");
+                parameters.textBox_Gateway_TAG_Name.Text = "SUBSYSTEM_1";
+                Assert.True(parameters.Subsystem_TAG_Name_Checking());
+                Assert.True(parameters.Subsystem_TCP_IP_Checking());
+                Assert.NotEmpty(Ui.Field<ErrorProvider>(parameters, "errorProvider_TCP_IP").GetError(parameters.textBox_TCP_Hostname));
+
+                List<string> messages = new List<string>();
+                FormClosingEventArgs closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                Ui.WithDialogs(() => Ui.Raise(parameters, "Form_ConnectionParameters_FormClosing", closing), Ui.Answer(messages));
+                Assert.True(closing.Cancel);
+                Assert.StartsWith("TAG Name [SUBSYSTEM_1] of the Subsystem [1] is equal to Subsystem [2].", messages[0]);
+
+                parameters.textBox_Gateway_TAG_Name.Text = "SUBSYSTEM_2";
+                closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                Ui.WithDialogs(() => Ui.Raise(parameters, "Form_ConnectionParameters_FormClosing", closing), Ui.Answer(messages));
+                Assert.StartsWith("IP Address [127.0.0.1]", messages[1]);
+
+                parameters.radioButton_SerialInterface.Checked = true;
+                Assert.False(parameters.Subsystem_TCP_IP_Checking());
+                closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                parameters.textBox_Gateway_TAG_Name.Text = "SUBSYSTEM_2";
+                Ui.Raise(parameters, "Form_ConnectionParameters_FormClosing", closing);
+                Assert.False(closing.Cancel);
+            }
+        }
+
+        [Fact]
+        public void ZoneTab_GenerateByLength_AndBadInputAnswered()
+        {
+            Ui.WriteConfiguration(Ui.Subsystem("Tunnel A"));
+            using (Form1 form = new Form1())
+            using (Form_ConnectionParameters parameters = Ui.Parameters(form))
+            {
+                parameters.enable_LengthZones();
+                Ui.Field<TextBox>(parameters, "textBox_FibreLength").Text = "1000";
+                Ui.Field<TextBox>(parameters, "textBox_LengthZones").Text = "300";
+                Ui.Raise(parameters, "button_GenerateZones_Click");
+                List<CSV_Zone> zones = parameters.listTempGateway[0].CSVInterface.listZONE;
+                Assert.Equal(3, zones.Count);
+                Assert.Equal("900", zones[2].End);
+                Assert.Equal(3, parameters.dataGridView_Zone.Rows.Count);
+
+                List<string> messages = new List<string>();
+                Ui.Field<TextBox>(parameters, "textBox_FibreLength").Text = "0";
+                Ui.WithDialogs(() => Ui.Raise(parameters, "button_GenerateZones_Click"), Ui.Answer(messages));
+                Ui.Field<TextBox>(parameters, "textBox_FibreLength").Text = "100";
+                Ui.Field<TextBox>(parameters, "textBox_LengthZones").Text = "300";
+                Ui.WithDialogs(() => Ui.Raise(parameters, "button_GenerateZones_Click"), Ui.Answer(messages));
+                Assert.Equal(new[] { "Fibre Length must be greater than zero. Please change it.", "Length Zones must be lower than Fibre Length. Please change it." }, messages);
+                Assert.Equal(3, zones.Count);
+            }
+        }
+
+        [Fact]
+        public void ZoneTab_ExportThenImport()
+        {
+            Ui.WriteConfiguration(WithZones(Ui.Subsystem("Tunnel A"), "1,1,A", "1,2,B"));
+            string path = Path.Combine(Path.GetTempPath(), "exported_zones.csv");
+            File.Delete(path);
+            using (Form1 form = new Form1())
+            using (Form_ConnectionParameters parameters = Ui.Parameters(form))
+            {
+                Ui.WithDialogs(() => Ui.Raise(parameters, "buttonSaveZoneFile_Click"), Ui.ChooseFile(Ui.Field<SaveFileDialog>(parameters, "saveFileDialog1"), path));
+                Assert.Equal(3, File.ReadAllLines(path).Length);
+
+                Generate(parameters, "500", "5");
+                Ui.WithDialogs(() => Ui.Raise(parameters, "buttonLoadZoneFile_Click"), Ui.ChooseFile(Ui.Field<OpenFileDialog>(parameters, "openFileDialog_CompanyImage"), path));
+                Assert.Equal(path, parameters.listTempGateway[0].CSVInterface.strPathCSVFile);
+                Assert.Equal(new[] { "A", "B" }, parameters.listTempGateway[0].CSVInterface.listZONE.Select(z => z.Name));
+                Assert.Equal("B", parameters.dataGridView_Zone.Rows[1].Cells[2].Value);
+            }
+        }
+
+        [Fact]
+        public void Logo_LoadShownInDialogAndAbout_DefaultGoesBack()
+        {
+            Ui.CleanProgramFolder();
+            string path = Path.Combine(Path.GetTempPath(), "company_logo.png");
+            using (Bitmap logo = new Bitmap(40, 20))
+                logo.Save(path, System.Drawing.Imaging.ImageFormat.Png);
+            using (Form1 form = new Form1())
+            using (Form_ConnectionParameters parameters = Ui.Parameters(form))
+            {
+                Ui.WithDialogs(() => Ui.Raise(parameters, "button_LoadCompanyImage_Click"), Ui.ChooseFile(Ui.Field<OpenFileDialog>(parameters, "openFileDialog1"), path));
+                Assert.Equal("company_logo.png", Ui.Field<TextBox>(parameters, "textBox_PathCompanyImage").Text);
+                Assert.Equal(40, Ui.Field<PictureBox>(parameters, "pictureBox_COMPANY_IMAGE").Image.Width);
+                Assert.Equal(path, form.XMLInterface.objSettings.strPathImageLogo);
+                using (About about = new About(form, null, 0))
+                    Assert.Equal(40, Ui.Field<PictureBox>(about, "pictureBox_COMPANY_IMAGE").Image.Width);
+
+                Ui.Raise(parameters, "button_DefaultCompanyImage_Click");
+                Assert.Equal("Default", Ui.Field<TextBox>(parameters, "textBox_PathCompanyImage").Text);
+                Assert.Equal("", form.XMLInterface.objSettings.strPathImageLogo);
+
+                form.XMLInterface.objSettings.strPathImageLogo = Path.Combine(Path.GetTempPath(), "missing_logo.png");
+                using (About about = new About(form, null, 0))
+                    Assert.Equal(455, Ui.Field<PictureBox>(about, "pictureBox_COMPANY_IMAGE").Image.Width);
+                Assert.Equal("", form.XMLInterface.objSettings.strPathImageLogo);
+            }
+        }
     }
 }
