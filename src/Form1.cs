@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
@@ -286,7 +285,12 @@ namespace OPC_FibroLaser
 
             formConnectionParameters.initialize(this);
             if (formConnectionParameters.ShowDialog(this) != DialogResult.OK)
+            {
+                // The Register buttons reload XMLInterface without its zones: they are read again.
+                foreach (XML_SUBSYSTEM xmlSUBSYSTEM in XMLInterface.listSUBSYSTEM)
+                    xmlSUBSYSTEM.CSVInterface.loadCSV();
                 return;
+            }
 
             // Download: the settings and the subsystems are saved, then the model is rebuilt.
             xmlSettings.strReconnectionFrequency = formConnectionParameters.numericUpDownReconnectionFrequency.Value.ToString();

@@ -65,19 +65,28 @@ namespace OPC_Server.Tests
         }
 
         [Fact]
-        public void Configuration_Close_ChangesNothing()
+        public void Configuration_RegisterButtonsThenClose_KeepsModelAndZones()
         {
-            Ui.CleanProgramFolder();
+            XML_SUBSYSTEM tunnel = Ui.Subsystem("Tunnel A");
+            tunnel.CSVInterface.listZONE.Add(new CSV_Zone("1", "1", "A", "0", "100", "1", "2"));
+            Ui.WriteConfiguration(tunnel);
             using (Form1 form = new Form1())
             {
                 OPC_Interface before = form.OPCInterface;
+                List<string> messages = new List<string>();
                 Ui.WithDialogs(() => Ui.Raise(form, "configurationToolStripMenuItem_Click"), dialog =>
                 {
                     ((Form_ConnectionParameters)dialog).textBox_Gateway_Description.Text = "Changed";
+                    Ui.Field<Button>(dialog, "button_Register").PerformClick();
+                    Ui.Field<Button>(dialog, "button_UnRegister").PerformClick();
                     Ui.Field<Button>(dialog, "button_Cancel").PerformClick();
-                });
+                }, Ui.Answer(messages), Ui.Answer(messages));
+
+                Assert.Equal(Config._REGISTRATION + Config._NAME_OPC, messages[0]);
+                Assert.Equal(Config._REGISTRATION_DELETE + Config._NAME_OPC, messages[1]);
                 Assert.Same(before, form.OPCInterface);
-                Assert.Equal("EXAMPLE", form.XMLInterface.listSUBSYSTEM[0].strDescription);
+                Assert.Equal("Tunnel A", form.XMLInterface.listSUBSYSTEM[0].strDescription);
+                Assert.Equal("A", Assert.Single(form.XMLInterface.listSUBSYSTEM[0].CSVInterface.listZONE).Name);
             }
         }
 
