@@ -79,6 +79,18 @@ namespace OPC_Server.Tests
         }
 
         [Fact]
+        public void EMail_WithoutMailClient_ShowsOpenEmail()
+        {
+            using (Form_ProductActivation dialog = Dialog())
+            {
+                List<string> messages = new List<string>();
+                Ui.Raise(dialog, "button_GenerateNewUserCode_Click");
+                Ui.WithDialogs(() => Ui.Raise(dialog, "button_SendUserCodeEMail_Click"), Ui.Answer(messages));
+                Assert.Equal(new[] { "Open email" }, messages);
+            }
+        }
+
+        [Fact]
         public void LoadLicence_WritesKeysButIsRefused_ThenDeleteRemovesThem()
         {
             Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Classes\CLSID").Close();
