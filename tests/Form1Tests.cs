@@ -99,6 +99,7 @@ namespace OPC_Server.Tests
             {
                 form.OPCInterface.objOPC_Property.strOPC_name = "Test.OPC-FibroLaserIII";
                 List<string> messages = new List<string>();
+                Registry.LocalMachine.CreateSubKey(guidKey + @"\Key").Close();
 
                 Ui.WithDialogs(form.OPC_Register, Ui.Answer(messages));
                 using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Classes\Test.OPC-FibroLaserIII\CLSID"))
@@ -109,7 +110,10 @@ namespace OPC_Server.Tests
 
                 Ui.WithDialogs(form.OPC_UnRegister, Ui.Answer(messages));
                 Assert.Null(Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Classes\Test.OPC-FibroLaserIII"));
-                Assert.Null(Registry.LocalMachine.OpenSubKey(guidKey));
+                Assert.Null(Registry.LocalMachine.OpenSubKey(guidKey + @"\ProgID"));
+                Assert.Null(Registry.LocalMachine.OpenSubKey(guidKey + @"\LocalServer32"));
+                Assert.NotNull(Registry.LocalMachine.OpenSubKey(guidKey + @"\Key"));
+                Registry.LocalMachine.DeleteSubKeyTree(guidKey);
                 Assert.Contains(Config._REGISTRATION + "Test.OPC-FibroLaserIII", messages[0]);
                 Assert.Contains(Config._REGISTRATION_DELETE + "Test.OPC-FibroLaserIII", messages[1]);
             }
