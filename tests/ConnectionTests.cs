@@ -40,10 +40,7 @@ namespace OPC_Server.Tests
         [Fact]
         public void TcpSubsystem_ClosedPort_IsDisconnectedThenConnectsOnRetry()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = Ui.ClosedPort();
 
             Ui.WriteConfiguration(Ui.Subsystem("Tunnel A", port: port.ToString()), Ui.Subsystem("EXAMPLE", ip: "127.0.0.2"));
             using (Form1 form = new Form1())

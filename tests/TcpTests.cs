@@ -45,10 +45,7 @@ namespace OPC_Server.Tests
         [Fact]
         public void Connect_ClosedPort_ReturnsFalse()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = Ui.ClosedPort();
 
             OPC_TCP_Communication tcp = new OPC_TCP_Communication();
             Assert.False(tcp.ConnectServer("127.0.0.1", port));

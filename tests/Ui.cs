@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using OPC_FibroLaser;
@@ -33,6 +35,16 @@ namespace OPC_Server.Tests
         public static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, Any).Invoke(target, args);
+        }
+
+        /// <summary>A port on 127.0.0.1 that nothing listens on.</summary>
+        public static int ClosedPort()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         /// <summary>
