@@ -282,6 +282,8 @@ namespace OPC_FibroLaser
             formConnectionParameters.textBox_OPC_Name.Text = xmlProperty.strOPC_name;
             formConnectionParameters.textBox_OPC_Description.Text = xmlProperty.strOPC_description;
             formConnectionParameters.textBox_OPC_Delimiter.Text = xmlProperty.strDelimiter;
+            // The serial ports installed on this PC.
+            formConnectionParameters.comboBox_SC_Port.Items.AddRange(SerialPort.GetPortNames());
 
             formConnectionParameters.initialize(this);
             if (formConnectionParameters.ShowDialog(this) != DialogResult.OK)

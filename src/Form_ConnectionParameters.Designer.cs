@@ -723,7 +723,7 @@ namespace OPC_FibroLaser
         "alled into this PC, if you want change the value you have to edit manually the " +
         "field.");
             this.comboBox_SC_Port.UseWaitCursor = true;
-            this.comboBox_SC_Port.SelectedIndexChanged += new System.EventHandler(this.comboBox_SC_Port_TextChanged);
+            this.comboBox_SC_Port.TextChanged += new System.EventHandler(this.comboBox_SC_Port_TextChanged);
             this.comboBox_SC_Port.Leave += new System.EventHandler(this.comboBox_SC_Port_Leave);
             // 
             // comboBox_SC_BaudRate

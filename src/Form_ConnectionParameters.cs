@@ -473,8 +473,7 @@ namespace OPC_FibroLaser
 
         private void comboBox_SC_Port_TextChanged ( object sender, EventArgs e )
         {
-            // The designer attaches this method to the SelectedIndexChanged event of the port
-            // combo.
+            // A typed name and a choice from the list both raise TextChanged.
             listTempGateway[ indexGateway ].strSerialPort_portName = comboBox_SC_Port.Text;
         }
 

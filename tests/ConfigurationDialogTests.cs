@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 using OPC_FibroLaser;
@@ -113,6 +114,29 @@ namespace OPC_Server.Tests
                 Ui.Raise(parameters, "button_Remove_Subsystem_Click");
                 Assert.Equal("EXAMPLE", Assert.Single(parameters.listTempGateway).strDescription);
                 Assert.False(Ui.Field<Button>(parameters, "button_Remove_Subsystem").Enabled);
+            }
+        }
+
+        [Fact]
+        public void SerialPort_ListedAndTypedNameSaved()
+        {
+            Ui.CleanProgramFolder();
+            using (Form1 form = new Form1())
+            {
+                string[] listed = null;
+                Ui.WithDialogs(() => Ui.Raise(form, "configurationToolStripMenuItem_Click"), dialog =>
+                {
+                    Form_ConnectionParameters parameters = (Form_ConnectionParameters)dialog;
+                    listed = parameters.comboBox_SC_Port.Items.Cast<string>().ToArray();
+                    parameters.radioButton_SerialInterface.Checked = true;
+                    parameters.comboBox_SC_Port.Text = "/dev/ttyUSB7";
+                    Ui.Field<Button>(parameters, "button_Save").PerformClick();
+                });
+
+                Assert.Equal(SerialPort.GetPortNames(), listed);
+                XML_Interface saved = new XML_Interface();
+                saved.loadXML();
+                Assert.Equal("/dev/ttyUSB7", saved.listSUBSYSTEM[0].strSerialPort_portName);
             }
         }
 
