@@ -674,11 +674,6 @@ namespace OPC_FibroLaser
             Int16 numberFibroChannel = Convert.ToInt16 ( listTempGateway [ indexGateway ].strNumFibreChannel );
             // Check Number of zone stored.
             int numberZones = listTempGateway [ indexGateway ].CSVInterface.listZONE.Count;
-            // The check needs every zone of the subsystem shown in the grid, so otherwise I return.
-            if ( this.dataGridView_Zone.Rows.Count < numberZones )
-            {
-                return;
-            }
             // Copy of this.dataGridView_Zone contains number zone for each Zone Channel.
             List<FibroChannelMap> fibroChannelMap = new List<FibroChannelMap> ();
             // Create the list for multiple zone check.
@@ -688,10 +683,17 @@ namespace OPC_FibroLaser
             }
 
             // For each zone contains into Csv file.
-            for ( int j = 0; j < numberZones; j++ )
+            for ( int indexZone = 0; indexZone < numberZones; indexZone++ )
             {
+                // Row j of the grid shows the zone: its IndexCSV cell holds the zone's index in
+                // listZONE. The grid shows one fibre channel, the zones of the others are left alone.
+                int j = dataGridView_Zone.Rows.Cast<DataGridViewRow> ().ToList ().FindIndex ( r => Convert.ToString ( r.Cells[ 7 ].Value ) == indexZone.ToString () );
+                if ( j < 0 )
+                {
+                    continue;
+                }
                 // Indicate the Fibro Channel that interest the zone (Check everything exist)
-                Int16 currentFibre = Convert.ToInt16 ( listTempGateway [ indexGateway ].CSVInterface.listZONE [ j ].FibreNumber );
+                Int16 currentFibre = Convert.ToInt16 ( listTempGateway [ indexGateway ].CSVInterface.listZONE [ indexZone ].FibreNumber );
 
                 int currentFibre_1 = ( int ) currentFibre - 1;
 
@@ -720,7 +722,7 @@ namespace OPC_FibroLaser
                     dataGridView_Zone.Rows[ j ].Cells[ 0 ].ToolTipText = Message;
 
                     // Indicate the Index of the zone
-                    int currentIndex = Convert.ToInt16 ( listTempGateway [ indexGateway ].CSVInterface.listZONE [ j ].Index );
+                    int currentIndex = Convert.ToInt16 ( listTempGateway [ indexGateway ].CSVInterface.listZONE [ indexZone ].Index );
                     int currentIndex_1 = currentIndex - 1;
 
                     // arrayPositionZneMultiple is indexed 0 to 999. Only channels from 1 to the

@@ -52,7 +52,7 @@ namespace OPC_Server.Tests
         [Fact]
         public void ZoneCheck_ColoursDuplicateIndex()
         {
-            Ui.WriteConfiguration(WithZones(Ui.Subsystem("Tunnel A"), "1,1,A", "1,1,B", "1,2,C"));
+            Ui.WriteConfiguration(WithZones(Ui.Subsystem("Tunnel A", fibreChannels: "2"), "2,1,D", "1,1,A", "1,1,B", "1,2,C"));
             using (Form1 form = new Form1())
             using (Form_ConnectionParameters parameters = Ui.Parameters(form))
             {
