@@ -682,12 +682,15 @@ namespace OPC_FibroLaser
                 fibroChannelMap.Add ( new FibroChannelMap () );
             }
 
+            // The IndexCSV cell of each row holds the index in listZONE of the zone it shows.
+            // The grid shows one fibre channel, the zones of the others are left alone.
+            List<string> listIndexCSV = dataGridView_Zone.Rows.Cast<DataGridViewRow> ().Select ( r => Convert.ToString ( r.Cells[ 7 ].Value ) ).ToList ();
+
             // For each zone contains into Csv file.
             for ( int indexZone = 0; indexZone < numberZones; indexZone++ )
             {
-                // Row j of the grid shows the zone: its IndexCSV cell holds the zone's index in
-                // listZONE. The grid shows one fibre channel, the zones of the others are left alone.
-                int j = dataGridView_Zone.Rows.Cast<DataGridViewRow> ().ToList ().FindIndex ( r => Convert.ToString ( r.Cells[ 7 ].Value ) == indexZone.ToString () );
+                // Row j of the grid shows the zone.
+                int j = listIndexCSV.IndexOf ( indexZone.ToString () );
                 if ( j < 0 )
                 {
                     continue;
