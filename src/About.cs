@@ -49,9 +49,9 @@ namespace OPC_FibroLaser {
                 //If the path is correct then try to load the image specified
             } else if (File.Exists(_path)) {
                 try {
-                    //Convert from PNG to Bitmap
-                    Bitmap bmpLoadedPicture = new Bitmap(_path);
-                    pictureBox_COMPANY_IMAGE.Image = (System.Drawing.Image)bmpLoadedPicture;
+                    //Convert from PNG to Bitmap; a copy is shown, so the file is not kept open
+                    using (Bitmap bmpLoadedPicture = new Bitmap(_path))
+                        pictureBox_COMPANY_IMAGE.Image = (System.Drawing.Image)new Bitmap(bmpLoadedPicture);
 
                 } catch (Exception) {
                     _path = "";

@@ -20,7 +20,10 @@ namespace OPC_FibroLaser
             indexGateway = _indexGateway;
         }
 
-        public void exportCSV(string _strPathCSVFile)
+        /// <summary>
+        /// Returns false when the file could not be written.
+        /// </summary>
+        public bool exportCSV(string _strPathCSVFile)
         {
             try
             {
@@ -47,29 +50,29 @@ namespace OPC_FibroLaser
                     for (int i = 0; i < listZONE.Count; i++)
                     {
                         row.Clear();
-                        // Each field is used as the format string, so a value containing a brace
-                        // throws FormatException and stops the export at that row.
-                        row.Add(String.Format(listZONE[i].FibreNumber, 0));
-                        row.Add(String.Format(listZONE[i].Index, 1));
-                        row.Add(String.Format(listZONE[i].Name, 2));
-                        row.Add(String.Format(listZONE[i].Start, 3));
-                        row.Add(String.Format(listZONE[i].End, 4));
-                        row.Add(String.Format(listZONE[i].AlarmID, 4));
-                        row.Add(String.Format(listZONE[i].FaultID, 4));
+                        // The fields are written as they are, so a brace in a zone name is kept.
+                        row.Add(listZONE[i].FibreNumber);
+                        row.Add(listZONE[i].Index);
+                        row.Add(listZONE[i].Name);
+                        row.Add(listZONE[i].Start);
+                        row.Add(listZONE[i].End);
+                        row.Add(listZONE[i].AlarmID);
+                        row.Add(listZONE[i].FaultID);
                         writer.WriteRow(row);
                     }
                 }
+                return true;
             }
             catch (Exception ex)
             {
-                // Failures are only logged, and the caller receives no signal.
                 Console.WriteLine(ex.ToString());
+                return false;
             }
         }
 
-        public void saveCSV()
+        public bool saveCSV()
         {
-            exportCSV(strPathCSVFile);
+            return exportCSV(strPathCSVFile);
         }
 
         /// <summary>
@@ -93,13 +96,16 @@ namespace OPC_FibroLaser
                         if (!reader.ReadRow(row))
                             bool_needToSave = true;
                         else
-                            while (reader.ReadRow(row))
-                                if (row.Count == 5)
+                            // A blank line, or a row of fewer than five fields, holds no zone and is
+                            // skipped; the rows after it are read.
+                            while (reader.ReadRow(row) || !reader.EndOfStream)
+                                if (row.LineText == "" || row.Count < 5)
+                                    continue;
+                                else if (row.Count == 5)
                                     listZONE.Add(new CSV_Zone(row[0], row[1], row[2], row[3], row[4], "", ""));
                                 else
                                     // The reader drops an empty last field, so an empty fault ID gives six fields.
                                     listZONE.Add(new CSV_Zone(row[0], row[1], row[2], row[3], row[4], row[5], row.Count > 6 ? row[6] : ""));
-                        // A blank line makes ReadRow return false, so zones after it are dropped.
                         // The list is then re-sorted.
                         listZONE = listZONE.OrderBy(o => Convert.ToInt16(o.FibreNumber)).ThenBy(c => Convert.ToInt16(c.Index)).ToList();
                     }
@@ -107,16 +113,16 @@ namespace OPC_FibroLaser
                 else
                 {
                     // For gateway index 0 this gives SUBSYSTEM_1_ZONE.csv. The header-only file
-                    // written next is then read by the nested call.
+                    // written next is then read by the nested call, if it could be written.
                     strPathCSVFile = String.Format(@"{0}\SUBSYSTEM_{1}_ZONE.csv", Application.StartupPath, indexGateway + 1);
-                    saveCSV();
-                    loadCSV();
+                    if (saveCSV())
+                        loadCSV();
                     return false;
                 }
                 if (bool_needToSave)
                 {
-                    saveCSV();
-                    loadCSV();
+                    if (saveCSV())
+                        loadCSV();
                     return true;
                 }
                 else
@@ -126,9 +132,10 @@ namespace OPC_FibroLaser
             {
                 Console.WriteLine(e.ToString());
                 // The using block has already closed the reader. The zones parsed before the
-                // failure are written back, then reloaded.
-                saveCSV();
-                loadCSV();
+                // failure are written back, then reloaded if they could be written: a value that
+                // does not sort as a number fails the write too, and the zones stay as read.
+                if (saveCSV())
+                    loadCSV();
                 return false;
             }
         }

@@ -1874,14 +1874,14 @@ namespace OPC_FibroLaser
             // 
             // openFileDialog1
             // 
-            this.openFileDialog1.Filter = "\"CSV Files (.csv)|*.csv|All Files (*.*)|*.*\";";
+            this.openFileDialog1.Filter = "CSV Files (.csv)|*.csv|All Files (*.*)|*.*";
             this.openFileDialog1.Title = "CSV Zone File";
             // 
             // saveFileDialog1
             // 
             this.saveFileDialog1.DefaultExt = "csv";
             this.saveFileDialog1.FileName = "Zone.csv";
-            this.saveFileDialog1.Filter = "\"CSV Files (.csv)|*.csv|All Files (*.*)|*.*\";";
+            this.saveFileDialog1.Filter = "CSV Files (.csv)|*.csv|All Files (*.*)|*.*";
             this.saveFileDialog1.Title = "CSV Zone File";
             // 
             // errorProvider_TAG_Name

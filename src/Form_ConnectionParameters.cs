@@ -67,9 +67,9 @@ namespace OPC_FibroLaser
                 try
                 {
                     // A Bitmap built from a file path keeps that file open for as long as the
-                    // image is in use.
-                    Bitmap tempBitmap = new Bitmap ( path );
-                    pictureBox_COMPANY_IMAGE.Image = tempBitmap;
+                    // image is in use, so a copy is shown and the file is closed.
+                    using ( Bitmap tempBitmap = new Bitmap ( path ) )
+                        pictureBox_COMPANY_IMAGE.Image = new Bitmap ( tempBitmap );
                 }
                 catch
                 {   // Se durante la lettura del file ho avuto problemi porto tutto in default
@@ -144,6 +144,9 @@ namespace OPC_FibroLaser
             this.comboBox_SC_DataBits.Text = this.listTempGateway [ indexGateway ].strSerialPort_dataBits;
             this.comboBox_SC_Parity.Text = this.listTempGateway [ indexGateway ].strSerialPort_parity;
             this.comboBox_SC_StopBits.Text = this.listTempGateway [ indexGateway ].strSerialPort_stopBits;
+            // The Flow items stand, in order, for these handshake names.
+            this.comboBox_SC_Flow.SelectedIndex = Array.IndexOf ( new[] { "None", "RequestToSend", "XOnXOff", "RequestToSendXOnXOff" }, this.listTempGateway [ indexGateway ].strSerialPort_Handshake );
+            this.comboBox_SC_Dtr.Text = this.listTempGateway [ indexGateway ].strSerialPort_DtrEnable;
 
             this.textBox_TCP_Hostname.Text = this.listTempGateway [ indexGateway ].strTCP_IP;
             this.numericUpDown_TCP_Port.Value = Convert.ToInt32 ( this.listTempGateway [ indexGateway ].strTCP_Port );
@@ -537,9 +540,9 @@ namespace OPC_FibroLaser
             // Check port parameter
 
             // TCP Port Range: 0 -- 49151,  Well-Known Ports:   0 - 1023,    Registered Ports:  1024 - 49151,   Dynamic and/or Private Ports:  49152 - 65535
-            if ( ( this.numericUpDown_TCP_Port.Value > ( 65536 ) ) || ( this.numericUpDown_TCP_Port.Value < ( 1 ) ) )
+            if ( ( this.numericUpDown_TCP_Port.Value > ( 65535 ) ) || ( this.numericUpDown_TCP_Port.Value < ( 1 ) ) )
             {
-                this.numericUpDown_TCP_Port.Value = 65536;
+                this.numericUpDown_TCP_Port.Value = 65535;
                 listTempGateway [ indexGateway ].strTCP_Port = this.numericUpDown_TCP_Port.Value.ToString ();
             }
             else
@@ -553,11 +556,11 @@ namespace OPC_FibroLaser
             // Check port parameter
 
             // TCP Port Range: 0 -- 49151,  Well-Known Ports:   0 - 1023,    Registered Ports:  1024 - 49151,   Dynamic and/or Private Ports:  49152 - 65535
-            if ( ( this.numericUpDown_TCP_Port.Value > ( 65536 ) ) || ( this.numericUpDown_TCP_Port.Value < ( 1 ) ) )
+            if ( ( this.numericUpDown_TCP_Port.Value > ( 65535 ) ) || ( this.numericUpDown_TCP_Port.Value < ( 1 ) ) )
             {
                 // The error icon only warns and does not change the value. FormClosing checks the
                 // stored port text again.
-                string error_tcp_port = string.Format ( "Port address is incorrect. The possible values are from 1 to 65536.");
+                string error_tcp_port = string.Format ( "Port address is incorrect. The possible values are from 1 to 65535.");
                 this.errorProvider_TCP_Port_Max.SetError ( this.numericUpDown_TCP_Port, error_tcp_port );
             }
             else
@@ -608,6 +611,8 @@ namespace OPC_FibroLaser
                 if ( ( tmpIndexGateway > 0 ) && ( tmpIndexGateway <= listTempGateway.Count ) )
                 {
                     indexGateway = Convert.ToInt32 ( textBox_ID_Current.Text ) - 1;
+                    // The selected subsystem may have fewer fibre channels than the previous one.
+                    indexFibroChannel = 0;
                 }
                 else
                 {
@@ -1035,10 +1040,10 @@ namespace OPC_FibroLaser
                     // Controllo la porta TCP
 
                     int tmp = Convert.ToInt32 ( listTempGateway [ i ].strTCP_Port );
-                    if ( ( tmp > ( 65536 ) ) || ( tmp < ( 1 ) ) )
+                    if ( ( tmp > ( 65535 ) ) || ( tmp < ( 1 ) ) )
                     {
                         e.Cancel = true;
-                        string messageErrore = string.Format ( "Subsystem [{0}] Port address is incorrect. The possible values are from 1 to 65536.", i + 1 );
+                        string messageErrore = string.Format ( "Subsystem [{0}] Port address is incorrect. The possible values are from 1 to 65535.", i + 1 );
                         MessageBox.Show ( messageErrore, "Error Configuration", MessageBoxButtons.OK );
                         return;
                     }
@@ -1269,9 +1274,9 @@ namespace OPC_FibroLaser
                 // Convert.ToInt16 on a float rounds to the nearest whole number, with halves going
                 // to the even number. So the zones need not end exactly at the fibre length.
                 // Example: 1000 / 300 = 3.33 gives 3 zones ending at 900. 1000 / 350 = 2.86 gives
-                // 3 zones ending at 1050. 1000 / 400 = 2.5 gives 2. A ratio above 32767 throws
-                // OverflowException here, outside the try block above.
-                NumberZones = Convert.ToInt16 ( FibreLength / LengthZones );
+                // 3 zones ending at 1050. 1000 / 400 = 2.5 gives 2. A ratio above 1001 is taken as
+                // 1001, which the check below refuses.
+                NumberZones = Convert.ToInt16 ( Math.Min ( FibreLength / LengthZones, 1001 ) );
                 if ( NumberZones > 1000 )
                 {
                     MessageBox.Show ( string.Format ( "Number Zones must be lower than 1000. Please change it." ), "Error Number Zones", MessageBoxButtons.OK );
@@ -1357,7 +1362,8 @@ namespace OPC_FibroLaser
         {
             char av_input = e.KeyChar;
             // Only digits, backspace (char 8) and ',' pass. This matches the comma decimal format
-            // of the designer default "1000,00". A comma is refused once the text contains a '.'.
+            // of the designer default "1000,00". A comma is refused once the text contains a '.',
+            // the separator it becomes where the culture uses a point.
             if ( av_input == ',' && textBox_FibreLength.Text.IndexOf ( '.' ) != -1 )
             {
                 e.Handled = true;
@@ -1366,13 +1372,18 @@ namespace OPC_FibroLaser
             if ( !char.IsDigit ( av_input ) && av_input != 8 && av_input != ',' )
             {
                 e.Handled = true;
+            }
+            // The comma is put in as the decimal separator of the culture that Convert.ToSingle reads.
+            if ( av_input == ',' )
+            {
+                e.KeyChar = Convert.ToChar ( System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator );
             }
         }
 
         private void textBox_LengthZones_KeyPress ( object sender, KeyPressEventArgs e )
         {
             char av_input = e.KeyChar;
-            if ( av_input == ',' && textBox_FibreLength.Text.IndexOf ( '.' ) != -1 )
+            if ( av_input == ',' && textBox_LengthZones.Text.IndexOf ( '.' ) != -1 )
             {
                 e.Handled = true;
                 return;
@@ -1380,6 +1391,11 @@ namespace OPC_FibroLaser
             if ( !char.IsDigit ( av_input ) && av_input != 8 && av_input != ',' )
             {
                 e.Handled = true;
+            }
+            // The comma is put in as the decimal separator of the culture that Convert.ToSingle reads.
+            if ( av_input == ',' )
+            {
+                e.KeyChar = Convert.ToChar ( System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator );
             }
         }
 
@@ -1444,17 +1460,17 @@ namespace OPC_FibroLaser
             {
                 int assignIndex = Convert.ToInt32 ( cellIndex );
 
-                // The edited value is stored as raw text, without parsing. Columns 5 to 7 are not
-                // written back. Any exception abandons the edit silently and leaves the zone list
-                // unchanged.
+                // The edited value is stored as text; the fibre channel and the zone index only when
+                // they are whole numbers. Columns 5 to 7 are not written back. Any exception
+                // abandons the edit silently and leaves the zone list unchanged.
                 string data = dataGridView_Zone.Rows[ indexRowTable ].Cells[ indexColumnTable ].Value.ToString ();                
                 switch ( indexColumnTable )
                 {
                     case 0:
-                        listTempGateway [ indexGateway ].CSVInterface.listZONE [ assignIndex ].FibreNumber = data;
+                        listTempGateway [ indexGateway ].CSVInterface.listZONE [ assignIndex ].FibreNumber = Convert.ToInt16 ( data ).ToString ();
                         break;
                     case 1:
-                        listTempGateway [ indexGateway ].CSVInterface.listZONE [ assignIndex ].Index = data;
+                        listTempGateway [ indexGateway ].CSVInterface.listZONE [ assignIndex ].Index = Convert.ToInt16 ( data ).ToString ();
                         break;
                     case 2:
                         listTempGateway [ indexGateway ].CSVInterface.listZONE [ assignIndex ].Name = data;

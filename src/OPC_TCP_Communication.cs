@@ -22,11 +22,13 @@ namespace OPC_FibroLaser {
         }
 
         public Boolean ConnectServer(string IPAddress, int port) {
-            // While already connected this returns true and does nothing else. Otherwise it makes
-            // a new TcpClient, because a closed TcpClient cannot be connected again.
+            // While already connected this returns true and does nothing else. Otherwise it closes
+            // the old TcpClient and makes a new one, because a closed TcpClient cannot be connected
+            // again.
             if (!SocketTCP.Connected) {
                 try {
                     Console.WriteLine("[TCP] -- Request Client Connection - IP:[" + IPAddress + "] PORT:[" + port + "]");
+                    SocketTCP.Close();
                     SocketTCP = new TcpClient();
                     SocketTCP.Connect(IPAddress, port);
                     StreamServer = SocketTCP.GetStream();
@@ -49,7 +51,7 @@ namespace OPC_FibroLaser {
 
 		/// <summary>
 		/// Shuts down both directions before disconnecting and closing; any failure, such as a
-		/// socket already closed, is only logged.
+		/// socket already closed, is only logged, and the client is closed all the same.
 		/// </summary>
 		public void CloseConnection() {
 			try {
@@ -61,6 +63,7 @@ namespace OPC_FibroLaser {
 				SocketTCP.Close();
 			} catch(Exception e) {
 				Console.WriteLine("[TCP] -- Exception Closure Socket: " + e.ToString());
+				SocketTCP.Close();
 			}
 		}
 
@@ -86,9 +89,14 @@ namespace OPC_FibroLaser {
 
         public byte[] Read(int dimByte) {
             byte[] buffer = new byte[dimByte];
-            // A single Read can return fewer than dimByte bytes; the rest of the buffer then stays
-            // zero, and the count is not returned.
-            StreamServer.Read(buffer, 0, dimByte);
+            // A single Read can return fewer than dimByte bytes, so it is repeated until all have
+            // come; a connection closed before then throws.
+            for (int count = 0; count < dimByte; ) {
+                int read = StreamServer.Read(buffer, count, dimByte - count);
+                if (read == 0)
+                    throw new System.IO.EndOfStreamException();
+                count += read;
+            }
             return buffer;
         }
 

@@ -255,11 +255,11 @@ namespace OPC_FibroLaser
                                                     if (Convert.ToInt32(reader.Value) >= 1 && Convert.ToInt32(reader.Value) <= 3600)
                                                         objSettings.strReconnectionFrequency = reader.Value;
                                                     else
-                                                        objSettings.strReconnectionFrequency = (3600).ToString();
+                                                        objSettings.strReconnectionFrequency = (2).ToString();
                                                 }
                                                 catch (Exception)
                                                 {
-                                                    objSettings.strReconnectionFrequency = (3600).ToString();
+                                                    objSettings.strReconnectionFrequency = (2).ToString();
                                                 }
                                                 i++;
                                                 break;
@@ -356,7 +356,7 @@ namespace OPC_FibroLaser
                                                 i++;
                                                 break;
                                             case "DELIMITER_CSV_EXPORT_FILE":
-                                                objSettings.strCSVexportDelimiter = reader.Value.ToCharArray()[0];
+                                                objSettings.strCSVexportDelimiter = (reader.Value.Length > 0) ? reader.Value.ToCharArray()[0] : ';';
                                                 i++;
                                                 break;
                                             case "FULL_EXPORT_FILE":
@@ -440,7 +440,7 @@ namespace OPC_FibroLaser
                                     string NumInputs                    = "4";
                                     string NumFibroChannel              = "1";
                                     string EnableDataTemperatures       = "false";
-                                    string StringCSVPath                = "1";
+                                    string StringCSVPath                = String.Format(@"{0}\SUBSYSTEM_{1}_ZONE.csv", Application.StartupPath, listSUBSYSTEM.Count() + 1);
 
                                     while (reader.MoveToNextAttribute())
                                     {
@@ -552,11 +552,11 @@ namespace OPC_FibroLaser
                                                     if (reader.Value == "True" || reader.Value == "true" || reader.Value == "False" || reader.Value == "false")
                                                         DtrEnable = reader.Value;
                                                     else
-                                                        DtrEnable = "None";
+                                                        DtrEnable = "true";
                                                 }
                                                 catch (Exception)
                                                 {
-                                                    DtrEnable = "None";
+                                                    DtrEnable = "true";
                                                 }
                                                 break;
                                             case "IP":

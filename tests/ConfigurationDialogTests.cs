@@ -46,6 +46,12 @@ namespace OPC_Server.Tests
                 List<CSV_Zone> zones = parameters.listTempGateway[0].CSVInterface.listZONE;
                 Assert.Equal("Zone 1", zones.Single(z => z.FibreNumber == "1" && z.Index == "1").Name);
                 Assert.Equal("Renamed", zones.Single(z => z.FibreNumber == "2" && z.Index == "1").Name);
+
+                // An index that is not a whole number is not taken, and the view shows the zones again.
+                parameters.dataGridView_Zone.Rows[0].Cells[1].Value = "abc";
+                Ui.Raise(parameters, "dataGridView_Zone_CellEndEdit", new DataGridViewCellEventArgs(1, 0));
+                Ui.Raise(parameters, "tabControl1_SelectedIndexChanged");
+                Assert.Equal("1", zones.Single(z => z.Name == "Renamed").Index);
             }
         }
 
@@ -195,7 +201,11 @@ namespace OPC_Server.Tests
                 Ui.Field<TextBox>(parameters, "textBox_FibreLength").Text = "100";
                 Ui.Field<TextBox>(parameters, "textBox_LengthZones").Text = "300";
                 Ui.WithDialogs(() => Ui.Raise(parameters, "button_GenerateZones_Click"), Ui.Answer(messages));
-                Assert.Equal(new[] { "Fibre Length must be greater than zero. Please change it.", "Length Zones must be lower than Fibre Length. Please change it." }, messages);
+                Ui.Field<TextBox>(parameters, "textBox_FibreLength").Text = "99999999";
+                Ui.Field<TextBox>(parameters, "textBox_LengthZones").Text = "1";
+                Ui.WithDialogs(() => Ui.Raise(parameters, "button_GenerateZones_Click"), Ui.Answer(messages));
+                Assert.Equal(new[] { "Fibre Length must be greater than zero. Please change it.", "Length Zones must be lower than Fibre Length. Please change it.",
+                    "Number Zones must be lower than 1000. Please change it." }, messages);
                 Assert.Equal(3, zones.Count);
             }
         }

@@ -25,10 +25,12 @@ namespace OPC_Server.Tests
                     peer.GetStream().Read(received, 0, 4);
                     Assert.Equal("ping", Encoding.ASCII.GetString(received));
 
-                    peer.GetStream().Write(Encoding.ASCII.GetBytes("pong"), 0, 4);
+                    // The reply comes in two parts.
+                    peer.GetStream().Write(Encoding.ASCII.GetBytes("po"), 0, 2);
                     Stopwatch wait = Stopwatch.StartNew();
                     while (!tcp.isDataAvailableCommands() && wait.ElapsedMilliseconds < 5000)
                         System.Threading.Thread.Sleep(10);
+                    System.Threading.Tasks.Task.Delay(200).ContinueWith(t => peer.GetStream().Write(Encoding.ASCII.GetBytes("ng"), 0, 2));
                     Assert.Equal("pong", Encoding.ASCII.GetString(tcp.Read(4)));
 
                     Assert.True(tcp.isConnected());

@@ -61,17 +61,18 @@ namespace OPC_Server.Tests
         public void Load_ValuesOutOfRange_FallBackAsCoded()
         {
             XML_Interface xml = Load(
-                "<SETTINGS SYSTEM_STATUS_UPDATE=\"0\" NUM_RETRY_POLLING=\"99\" DETAIL_LOG=\"2\" DEFAULT_VALUE_TAG=\"abc\" PATH_COMPANY_IMAGE=\"\" ALARM_PREALARM_BEHAVIOR=\"5\" ACK_RESET_BEHAVIOR=\"1\" DELIMITER_CSV_EXPORT_FILE=\";\" FULL_EXPORT_FILE=\"2\" />\n" +
+                "<SETTINGS SYSTEM_STATUS_UPDATE=\"0\" NUM_RETRY_POLLING=\"99\" DETAIL_LOG=\"2\" DEFAULT_VALUE_TAG=\"abc\" PATH_COMPANY_IMAGE=\"\" ALARM_PREALARM_BEHAVIOR=\"5\" ACK_RESET_BEHAVIOR=\"1\" DELIMITER_CSV_EXPORT_FILE=\"\" FULL_EXPORT_FILE=\"2\" />\n" +
                 OpcProtocol + "\n" +
                 "<SUBSYSTEM Description=\"Tunnel\" TAG_Name=\"T\" Connection_Type=\"7\" BaudRate=\"-5\" StopBits=\"Three\" DataBits=\"9\" Handshake=\"HW\" DtrEnable=\"maybe\" Port=\"0\" " +
                 "LON_PROTOCOL_VERSION=\"OTS9\" LON_ID=\"0\" NumOutputs=\"113\" NumInputs=\"-1\" NumFibroChannel=\"60\" EnableDataTrasmission=\"yes\" />");
 
             XML_Settings settings = xml.objSettings;
-            Assert.Equal(new[] { "3600", "5", "-1", "0", "1", "0" },
+            Assert.Equal(new[] { "2", "5", "-1", "0", "1", "0" },
                 new[] { settings.strReconnectionFrequency, settings.strNumPOLLmsgNoAck, settings.strDefault_Value_TAG, settings.strAlarmPrealarm, settings.strAckReset, settings.strExport_Full });
             Assert.Equal(enumLOGdetail.Medium, settings.enumLoGDetail);
+            Assert.Equal(';', settings.strCSVexportDelimiter);
             XML_SUBSYSTEM subsystem = xml.listSUBSYSTEM[0];
-            Assert.Equal(new[] { "1", "19200", "One", "8", "RequestToSend", "None", "5000", "OTS3", "2", "10", "4", "1" },
+            Assert.Equal(new[] { "1", "19200", "One", "8", "RequestToSend", "true", "5000", "OTS3", "2", "10", "4", "1" },
                 new[] { subsystem.strConnectionType, subsystem.strSerialPort_baudRate, subsystem.strSerialPort_stopBits, subsystem.strSerialPort_dataBits,
                     subsystem.strSerialPort_Handshake, subsystem.strSerialPort_DtrEnable, subsystem.strTCP_Port, subsystem.strLON_ProtocolVersion,
                     subsystem.strLON_ID, subsystem.strNumOutput, subsystem.strNumInput, subsystem.strNumFibreChannel });
