@@ -729,8 +729,9 @@ namespace OPC_FibroLaser
                     string Message = string.Format ( "CORRECT Fibro Channel Number" );
                     dataGridView_Zone.Rows[ j ].Cells[ 0 ].ToolTipText = Message;
 
-                    // Indicate the Index of the zone
-                    int currentIndex = Convert.ToInt16 ( listTempGateway [ indexGateway ].CSVInterface.listZONE [ indexZone ].Index );
+                    // Indicate the Index of the zone; one that is not a whole number is taken as 0.
+                    int currentIndex;
+                    int.TryParse ( listTempGateway [ indexGateway ].CSVInterface.listZONE [ indexZone ].Index, out currentIndex );
                     int currentIndex_1 = currentIndex - 1;
 
                     // arrayPositionZneMultiple is indexed 0 to 999. Only channels from 1 to the
@@ -1460,17 +1461,17 @@ namespace OPC_FibroLaser
             {
                 int assignIndex = Convert.ToInt32 ( cellIndex );
 
-                // The edited value is stored as text; the fibre channel and the zone index only when
-                // they are whole numbers. Columns 5 to 7 are not written back. Any exception
-                // abandons the edit silently and leaves the zone list unchanged.
+                // The edited value is stored as raw text, without parsing. Columns 5 to 7 are not
+                // written back. Any exception abandons the edit silently and leaves the zone list
+                // unchanged.
                 string data = dataGridView_Zone.Rows[ indexRowTable ].Cells[ indexColumnTable ].Value.ToString ();                
                 switch ( indexColumnTable )
                 {
                     case 0:
-                        listTempGateway [ indexGateway ].CSVInterface.listZONE [ assignIndex ].FibreNumber = Convert.ToInt16 ( data ).ToString ();
+                        listTempGateway [ indexGateway ].CSVInterface.listZONE [ assignIndex ].FibreNumber = data;
                         break;
                     case 1:
-                        listTempGateway [ indexGateway ].CSVInterface.listZONE [ assignIndex ].Index = Convert.ToInt16 ( data ).ToString ();
+                        listTempGateway [ indexGateway ].CSVInterface.listZONE [ assignIndex ].Index = data;
                         break;
                     case 2:
                         listTempGateway [ indexGateway ].CSVInterface.listZONE [ assignIndex ].Name = data;

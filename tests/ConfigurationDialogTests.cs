@@ -46,12 +46,6 @@ namespace OPC_Server.Tests
                 List<CSV_Zone> zones = parameters.listTempGateway[0].CSVInterface.listZONE;
                 Assert.Equal("Zone 1", zones.Single(z => z.FibreNumber == "1" && z.Index == "1").Name);
                 Assert.Equal("Renamed", zones.Single(z => z.FibreNumber == "2" && z.Index == "1").Name);
-
-                // An index that is not a whole number is not taken, and the view shows the zones again.
-                parameters.dataGridView_Zone.Rows[0].Cells[1].Value = "abc";
-                Ui.Raise(parameters, "dataGridView_Zone_CellEndEdit", new DataGridViewCellEventArgs(1, 0));
-                Ui.Raise(parameters, "tabControl1_SelectedIndexChanged");
-                Assert.Equal("1", zones.Single(z => z.Name == "Renamed").Index);
             }
         }
 
@@ -59,10 +53,13 @@ namespace OPC_Server.Tests
         public void ZoneCheck_ColoursDuplicateIndex()
         {
             Ui.WriteConfiguration(WithZones(Ui.Subsystem("Tunnel A", fibreChannels: "2"), "2,1,D", "1,1,A", "1,1,B", "1,2,C"));
+            // A zone file edited by hand: an index that is not a number is shown, not coloured.
+            File.AppendAllText(Path.Combine(Application.StartupPath, "SUBSYSTEM_1_ZONE.csv"), "1;x;E;0;100;;\n");
             using (Form1 form = new Form1())
             using (Form_ConnectionParameters parameters = Ui.Parameters(form))
             {
                 DataGridViewRowCollection rows = parameters.dataGridView_Zone.Rows;
+                Assert.Equal(Color.Empty, rows[3].Cells[1].Style.BackColor);
                 Assert.Equal(Color.LimeGreen, rows[0].Cells[1].Style.BackColor);
                 Assert.Equal(Color.OrangeRed, rows[1].Cells[1].Style.BackColor);
                 Assert.StartsWith("WARNING Zone Index", rows[1].Cells[1].ToolTipText);
