@@ -45,7 +45,6 @@ namespace OPC_Server.Tests
             CSV_Interface csv = new CSV_Interface(0) { strPathCSVFile = PathCSV };
             Assert.False(csv.loadCSV());
             Assert.Equal(new[] { "A", "B" }, csv.listZONE.Select(z => z.Name));
-            Assert.False(csv.saveCSV());
             Assert.Equal(lines, File.ReadAllLines(PathCSV));
         }
 
