@@ -261,10 +261,10 @@ namespace OPC_FibroLaser
         public const string _MSG_LICENSED_SESSION_1 = "Product Licenses are installed correctly.";
         public const string _MSG_LICENSED_SESSION_2 = "Product Licensed by BRADATO.";
 
-        //X1 - Name file in Config
+        //Name file in Config
         public const string _NAME_XML = "Configurator.xml";
 
-        //X2 - IMAGE GRID VIEW TAG BUTTON
+        //IMAGE GRID VIEW TAG BUTTON
         public const int _ICON_SELECTION = 0;
         /// <summary>
         /// Each value is an index into an image list and must match the order of the images in it.
@@ -287,7 +287,7 @@ namespace OPC_FibroLaser
         public const int _ICON_POINTS = 15;
 
 
-        //x3 - Number XML Element
+        //Number XML Element
         public const int _numberXMLElement = 13;
 
         //Connection_Type
@@ -696,7 +696,7 @@ namespace OPC_FibroLaser
         public const string _TAG_VALUE_STR_UNKNOWN = "Unknown";
 
 
-        //X5 CSV_OP_TAG    
+        //CSV_OP_TAG
         public const string CSV_OP_TAG_col1 = "Full Tag name";
         public const string CSV_OP_TAG_col2 = "Tag description text";
         public const string CSV_OP_TAG_col3 = "OPC Class";
@@ -709,7 +709,7 @@ namespace OPC_FibroLaser
         public const int index_Datagrid_OPC_TAG_Name = 1;
         public const int index_Datagrid_OPC_Class = 2;
 
-        //X5 CSVZoneArray    
+        //CSVZoneArray
         public const string CSVcol1 = "FIBRE_CHANNEL";
         public const string CSVcol2 = "ZONE_INDEX";
         public const string CSVcol3 = "ZONE_NAME";
