@@ -37,15 +37,13 @@ namespace OPC_FibroLaser
                 {
                     // One row object is reused for every line and cleared before each zone.
                     CsvRow row = new CsvRow();
-                    // With no placeholder, String.Format returns the text unchanged and ignores
-                    // the extra argument.
-                    row.Add(String.Format("FIBRE_CHANNEL", 0));
-                    row.Add(String.Format("ZONE_INDEX", 1));
-                    row.Add(String.Format("ZONE_NAME", 2));
-                    row.Add(String.Format("ZONE_START", 3));
-                    row.Add(String.Format("ZONE_END", 4));
-                    row.Add(String.Format("ALARM_ID", 5));
-                    row.Add(String.Format("FAULT_ID", 6));
+                    row.Add(Config.CSVcol1);
+                    row.Add(Config.CSVcol2);
+                    row.Add(Config.CSVcol3);
+                    row.Add(Config.CSVcol4);
+                    row.Add(Config.CSVcol5);
+                    row.Add(Config.CSVcol6);
+                    row.Add(Config.CSVcol7);
                     writer.WriteRow(row);
                     for (int i = 0; i < listZONE.Count; i++)
                     {
