@@ -252,28 +252,28 @@ namespace OPC_FibroLaser
                                             case "SYSTEM_STATUS_UPDATE":
                                                 try
                                                 {
-                                                    if (Convert.ToInt32(reader.Value) >= 1 && Convert.ToInt32(reader.Value) <= 3600)
+                                                    if (Convert.ToInt32(reader.Value) >= Config._NUM_MIN_SUBSYSTEM_RECONNECTION_FREQUENCY && Convert.ToInt32(reader.Value) <= Config._NUM_MAX_SUBSYSTEM_RECONNECTION_FREQUENCY)
                                                         objSettings.strReconnectionFrequency = reader.Value;
                                                     else
-                                                        objSettings.strReconnectionFrequency = (2).ToString();
+                                                        objSettings.strReconnectionFrequency = Config._XML_DEFAULT_SETTINGS_RECONNECTION_FREQUENCY;
                                                 }
                                                 catch (Exception)
                                                 {
-                                                    objSettings.strReconnectionFrequency = (2).ToString();
+                                                    objSettings.strReconnectionFrequency = Config._XML_DEFAULT_SETTINGS_RECONNECTION_FREQUENCY;
                                                 }
                                                 i++;
                                                 break;
                                             case "NUM_RETRY_POLLING":
                                                 try
                                                 {
-                                                    if (Convert.ToInt32(reader.Value) >= 1 && Convert.ToInt32(reader.Value) <= 50)
+                                                    if (Convert.ToInt32(reader.Value) >= Config._NUM_MIN__NUM_RETRY_POLLING && Convert.ToInt32(reader.Value) <= Config._NUM_MAX__NUM_RETRY_POLLING)
                                                         objSettings.strNumPOLLmsgNoAck = reader.Value;
                                                     else
-                                                        objSettings.strNumPOLLmsgNoAck = (5).ToString();
+                                                        objSettings.strNumPOLLmsgNoAck = Config._XML_DEFAULT_SETTINGS__NUM_RETRY_POLLING;
                                                 }
                                                 catch (Exception)
                                                 {
-                                                    objSettings.strNumPOLLmsgNoAck = (5).ToString();
+                                                    objSettings.strNumPOLLmsgNoAck = Config._XML_DEFAULT_SETTINGS__NUM_RETRY_POLLING;
                                                 }
                                                 i++;
                                                 break;
@@ -309,7 +309,7 @@ namespace OPC_FibroLaser
                                                 }
                                                 catch (Exception)
                                                 {
-                                                    objSettings.strDefault_Value_TAG = (-1).ToString();
+                                                    objSettings.strDefault_Value_TAG = Config._XML_DEFAULT_SETTINGS_DEFAULT_VALUE_TAG;
                                                 }
                                                 i++;
                                                 break;
@@ -327,12 +327,12 @@ namespace OPC_FibroLaser
                                                     }
                                                     else
                                                     {
-                                                        objSettings.strAlarmPrealarm = "0";
+                                                        objSettings.strAlarmPrealarm = Config._XML_DEFAULT_SETTINGS_DEFAULT_VALUE_ALARM_PREALARM;
                                                     }
                                                 }
                                                 catch (Exception)
                                                 {
-                                                    objSettings.strAlarmPrealarm = "0";
+                                                    objSettings.strAlarmPrealarm = Config._XML_DEFAULT_SETTINGS_DEFAULT_VALUE_ALARM_PREALARM;
                                                 }
                                                 i++;
                                                 break;
@@ -346,17 +346,17 @@ namespace OPC_FibroLaser
                                                     }
                                                     else
                                                     {
-                                                        objSettings.strAckReset = "0";
+                                                        objSettings.strAckReset = Config._XML_DEFAULT_SETTINGS_DEFAULT_VALUE_ACK_RESET;
                                                     }
                                                 }
                                                 catch (Exception)
                                                 {
-                                                    objSettings.strAckReset = "0";
+                                                    objSettings.strAckReset = Config._XML_DEFAULT_SETTINGS_DEFAULT_VALUE_ACK_RESET;
                                                 }
                                                 i++;
                                                 break;
                                             case "DELIMITER_CSV_EXPORT_FILE":
-                                                objSettings.strCSVexportDelimiter = (reader.Value.Length > 0) ? reader.Value.ToCharArray()[0] : ';';
+                                                objSettings.strCSVexportDelimiter = (reader.Value.Length > 0) ? reader.Value.ToCharArray()[0] : Config._XML_DEFAULT_SETTINGS_DEFAULT_VALUE_CSV_EXPORT_DELIMITER;
                                                 i++;
                                                 break;
                                             case "FULL_EXPORT_FILE":
@@ -369,12 +369,12 @@ namespace OPC_FibroLaser
                                                     }
                                                     else
                                                     {
-                                                        objSettings.strExport_Full = "0";
+                                                        objSettings.strExport_Full = Config._XML_DEFAULT_SETTINGS_DEFAULT_FULL_EXPORT;
                                                     }
                                                 }
                                                 catch (Exception)
                                                 {
-                                                    objSettings.strExport_Full = "0";
+                                                    objSettings.strExport_Full = Config._XML_DEFAULT_SETTINGS_DEFAULT_FULL_EXPORT;
                                                 }
                                                 i++;
                                                 break;
@@ -698,7 +698,7 @@ namespace OPC_FibroLaser
         
 
             //If the attributes are less than 13, save the xml with default value 
-            if (i <= 12)  //new xml parameter
+            if (i < Config._numberXMLElement)  //new xml parameter
                 bSaveNow = true;
             reader.Close();
             if (bSaveNow)
