@@ -44,25 +44,25 @@ namespace OPC_FibroLaser {
 
             //If we don't have a path, show the default image and exit
             if (_path == "") {
-                pictureBox_COMPANY_IMAGE.Image = (System.Drawing.Image)OPC_Server.Properties.Resources.BRADATO_COMPANY_IMAGE;
+                pictureBox_COMPANY_IMAGE.Image = OPC_Server.Properties.Resources.BRADATO_COMPANY_IMAGE;
 
                 //If the path is correct then try to load the image specified
             } else if (File.Exists(_path)) {
                 try {
                     //Convert from PNG to Bitmap; a copy is shown, so the file is not kept open
                     using (Bitmap bmpLoadedPicture = new Bitmap(_path))
-                        pictureBox_COMPANY_IMAGE.Image = (System.Drawing.Image)new Bitmap(bmpLoadedPicture);
+                        pictureBox_COMPANY_IMAGE.Image = new Bitmap(bmpLoadedPicture);
 
                 } catch (Exception) {
                     _path = "";
-                    pictureBox_COMPANY_IMAGE.Image = (System.Drawing.Image)OPC_Server.Properties.Resources.BRADATO_COMPANY_IMAGE;
+                    pictureBox_COMPANY_IMAGE.Image = OPC_Server.Properties.Resources.BRADATO_COMPANY_IMAGE;
 
                 }
 
                 //If none of these, that the file does not exist, show default image
             } else {
                 _path = "";
-                pictureBox_COMPANY_IMAGE.Image = (System.Drawing.Image)OPC_Server.Properties.Resources.BRADATO_COMPANY_IMAGE;
+                pictureBox_COMPANY_IMAGE.Image = OPC_Server.Properties.Resources.BRADATO_COMPANY_IMAGE;
             }
 
             // The path is written back to the settings, so a missing or unreadable file is cleared
