@@ -703,17 +703,17 @@ namespace OPC_FibroLaser
                 // Indicate the Fibro Channel that interest the zone (Check everything exist)
                 Int16 currentFibre = Convert.ToInt16 ( listTempGateway [ indexGateway ].CSVInterface.listZONE [ indexZone ].FibreNumber );
 
-                int currentFibre_1 = ( int ) currentFibre - 1;
+                int currentFibre_1 = currentFibre - 1;
 
                 if ( ( currentFibre > numberFibroChannel ) || ( currentFibre <= 0 ) )
                 {
                     // WRONG
-                    DataGridViewCellStyle wrong = new DataGridViewCellStyle ();
-                    wrong.BackColor = Color.OrangeRed;
-                    wrong.ForeColor = Color.Black;
+                    DataGridViewCellStyle style = new DataGridViewCellStyle ();
+                    style.BackColor = Color.OrangeRed;
+                    style.ForeColor = Color.Black;
 
-                    dataGridView_Zone.Rows[ j ].Cells[ 0 ].Style = wrong;
-                    dataGridView_Zone.Rows[ j ].Cells[ 1 ].Style = wrong;
+                    dataGridView_Zone.Rows[ j ].Cells[ 0 ].Style = style;
+                    dataGridView_Zone.Rows[ j ].Cells[ 1 ].Style = style;
                     string wrongMessage = string.Format ( "INCORRECT Fibro Channel Number, this zone will not be used. Please change this value, the correct value range is 1-{0}.", numberFibroChannel );
                     dataGridView_Zone.Rows[ j ].Cells[ 0 ].ToolTipText = wrongMessage;
                     dataGridView_Zone.Rows[ j ].Cells[ 1 ].ToolTipText = wrongMessage;
@@ -721,11 +721,11 @@ namespace OPC_FibroLaser
                 else
                 {
                     // Correct Fibro Channel number
-                    DataGridViewCellStyle wrong = new DataGridViewCellStyle ();
-                    wrong.BackColor = Color.LimeGreen;
-                    wrong.ForeColor = Color.Black;
+                    DataGridViewCellStyle style = new DataGridViewCellStyle ();
+                    style.BackColor = Color.LimeGreen;
+                    style.ForeColor = Color.Black;
 
-                    dataGridView_Zone.Rows[ j ].Cells[ 0 ].Style = wrong;
+                    dataGridView_Zone.Rows[ j ].Cells[ 0 ].Style = style;
                     string Message = string.Format ( "CORRECT Fibro Channel Number" );
                     dataGridView_Zone.Rows[ j ].Cells[ 0 ].ToolTipText = Message;
 
@@ -747,11 +747,11 @@ namespace OPC_FibroLaser
 
                         if ( ( currentIndex > 1000 ) || ( currentIndex <= 0 ) )
                         {
-                            wrong = new DataGridViewCellStyle ();
-                            wrong.BackColor = Color.OrangeRed;
-                            wrong.ForeColor = Color.Black;
+                            style = new DataGridViewCellStyle ();
+                            style.BackColor = Color.OrangeRed;
+                            style.ForeColor = Color.Black;
 
-                            dataGridView_Zone.Rows[ j ].Cells[ 1 ].Style = wrong;
+                            dataGridView_Zone.Rows[ j ].Cells[ 1 ].Style = style;
 
                             Message = string.Format ( "INCORRECT Zone Index, this zone will not be used. Please change this value, the correct value range is 1-1000." );
                             dataGridView_Zone.Rows[ j ].Cells[ 1 ].ToolTipText = Message;
@@ -761,11 +761,11 @@ namespace OPC_FibroLaser
                             if ( positionMultiple == 1 )
                             {
                                 // Correct Zone index
-                                wrong = new DataGridViewCellStyle ();
-                                wrong.BackColor = Color.LimeGreen;
-                                wrong.ForeColor = Color.Black;
+                                style = new DataGridViewCellStyle ();
+                                style.BackColor = Color.LimeGreen;
+                                style.ForeColor = Color.Black;
 
-                                dataGridView_Zone.Rows[ j ].Cells[ 1 ].Style = wrong;
+                                dataGridView_Zone.Rows[ j ].Cells[ 1 ].Style = style;
 
                                 Message = string.Format ( "CORRECT Zone Index" );
                                 dataGridView_Zone.Rows[ j ].Cells[ 1 ].ToolTipText = Message;
@@ -773,11 +773,11 @@ namespace OPC_FibroLaser
                             else
                             {
                                 // Duplicated Zone index
-                                wrong = new DataGridViewCellStyle ();
-                                wrong.BackColor = Color.OrangeRed;
-                                wrong.ForeColor = Color.Black;
+                                style = new DataGridViewCellStyle ();
+                                style.BackColor = Color.OrangeRed;
+                                style.ForeColor = Color.Black;
 
-                                dataGridView_Zone.Rows[ j ].Cells[ 1 ].Style = wrong;
+                                dataGridView_Zone.Rows[ j ].Cells[ 1 ].Style = style;
 
                                 Message = string.Format ( "WARNING Zone Index, this zone will not be used. There are {0} areas with the same index, it will be considered the first in the list. Please remove this zone or change its index.", positionMultiple );
                                 dataGridView_Zone.Rows[ j ].Cells[ 1 ].ToolTipText = Message;
@@ -1294,10 +1294,10 @@ namespace OPC_FibroLaser
                         // current culture. They are read back with Convert.ToSingle.
                         float zStart = i * LengthZones;
                         float zEnd = ( i + 1 ) * LengthZones;
-                        int zIndex = ( int ) eZone;
+                        int zIndex = eZone;
                         // The LON index is always the zone number plus one. Zone 1 gets 2, and
                         // zone 10 gets 11.
-                        int zIndexLON = ( int ) ( eZone + 1 );
+                        int zIndexLON = eZone + 1;
                         CSV_Zone tmpZone = new CSV_Zone ( fNumber.ToString (), eZone.ToString (), zName, zStart.ToString (), zEnd.ToString (), zIndex.ToString (), zIndexLON.ToString () );
                         tempList.Add ( tmpZone );
                     }
@@ -1310,8 +1310,8 @@ namespace OPC_FibroLaser
                     int fNumber = indexFibroChannel + 1;
                     float zStart = 0;
                     float zEnd = FibreLength;
-                    int zIndex = ( int ) eZone;
-                    int zIndexLON = ( int ) ( eZone + 1 );
+                    int zIndex = eZone;
+                    int zIndexLON = eZone + 1;
                     CSV_Zone tmpZone = new CSV_Zone ( fNumber.ToString (), eZone.ToString (), zName, zStart.ToString (), zEnd.ToString (), zIndex.ToString (), zIndexLON.ToString () );
                     tempList.Add ( tmpZone );
                 }
@@ -1329,8 +1329,8 @@ namespace OPC_FibroLaser
                     int fNumber = indexFibroChannel + 1;
                     float zStart = i * LengthZones;
                     float zEnd = ( i + 1 ) * LengthZones;
-                    int zIndex = ( int ) eZone;
-                    int zIndexLON = ( int ) ( eZone + 1 );
+                    int zIndex = eZone;
+                    int zIndexLON = eZone + 1;
                     CSV_Zone tmpZone = new CSV_Zone ( fNumber.ToString (), eZone.ToString (), zName, zStart.ToString (), zEnd.ToString (), zIndex.ToString (), zIndexLON.ToString () );
                     tempList.Add ( tmpZone );
                 }
