@@ -271,7 +271,7 @@ namespace OPC_FibroLaser
             formConnectionParameters.listTempGateway = XMLInterface.listSUBSYSTEM.Select(s => new XML_SUBSYSTEM(s)).ToList();
 
             formConnectionParameters.numericUpDownReconnectionFrequency.Value = Convert.ToDecimal(xmlSettings.strReconnectionFrequency);
-            formConnectionParameters.numericUpDownDefaultValueTAG.Value = Convert.ToDecimal(xmlSettings.strNumPOLLmsgNoAck);
+            formConnectionParameters.numericUpDownNumRetryPolling.Value = Convert.ToDecimal(xmlSettings.strNumPOLLmsgNoAck);
             formConnectionParameters.comboBox_DetaliLOG.SelectedIndex = (int)xmlSettings.enumLoGDetail - 1;
             formConnectionParameters.numericUpDown_DefaulValueTag.Value = Convert.ToDecimal(xmlSettings.strDefault_Value_TAG);
             formConnectionParameters.comboBox_AlarmPrealarm.SelectedIndex = Convert.ToInt32(xmlSettings.strAlarmPrealarm);
@@ -296,7 +296,7 @@ namespace OPC_FibroLaser
 
             // Download: the settings and the subsystems are saved, then the model is rebuilt.
             xmlSettings.strReconnectionFrequency = formConnectionParameters.numericUpDownReconnectionFrequency.Value.ToString();
-            xmlSettings.strNumPOLLmsgNoAck = formConnectionParameters.numericUpDownDefaultValueTAG.Value.ToString();
+            xmlSettings.strNumPOLLmsgNoAck = formConnectionParameters.numericUpDownNumRetryPolling.Value.ToString();
             xmlSettings.enumLoGDetail = (enumLOGdetail)(formConnectionParameters.comboBox_DetaliLOG.SelectedIndex + 1);
             xmlSettings.strDefault_Value_TAG = formConnectionParameters.numericUpDown_DefaulValueTag.Value.ToString();
             xmlSettings.strAlarmPrealarm = formConnectionParameters.comboBox_AlarmPrealarm.SelectedIndex.ToString();

@@ -59,7 +59,7 @@ namespace OPC_FibroLaser
             this.comboBox_DetaliLOG = new System.Windows.Forms.ComboBox();
             this.label19 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
-            this.numericUpDownDefaultValueTAG = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDownNumRetryPolling = new System.Windows.Forms.NumericUpDown();
             this.label6 = new System.Windows.Forms.Label();
             this.numericUpDownReconnectionFrequency = new System.Windows.Forms.NumericUpDown();
             this.label16 = new System.Windows.Forms.Label();
@@ -181,7 +181,7 @@ namespace OPC_FibroLaser
             this.errorProvider_TCP_Port_Max = new System.Windows.Forms.ErrorProvider(this.components);
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_DefaulValueTag)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownDefaultValueTAG)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownNumRetryPolling)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownReconnectionFrequency)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSystemUpdate)).BeginInit();
             this.groupBox3.SuspendLayout();
@@ -237,7 +237,7 @@ namespace OPC_FibroLaser
             this.groupBox1.Controls.Add(this.comboBox_DetaliLOG);
             this.groupBox1.Controls.Add(this.label19);
             this.groupBox1.Controls.Add(this.label9);
-            this.groupBox1.Controls.Add(this.numericUpDownDefaultValueTAG);
+            this.groupBox1.Controls.Add(this.numericUpDownNumRetryPolling);
             this.groupBox1.Controls.Add(this.label6);
             this.groupBox1.Controls.Add(this.numericUpDownReconnectionFrequency);
             this.groupBox1.Location = new System.Drawing.Point(5, 126);
@@ -458,26 +458,26 @@ namespace OPC_FibroLaser
             this.label9.TabIndex = 17;
             this.label9.Text = "Level Log Detail:";
             // 
-            // numericUpDownDefaultValueTAG
+            // numericUpDownNumRetryPolling
             // 
-            this.numericUpDownDefaultValueTAG.Location = new System.Drawing.Point(412, 78);
-            this.numericUpDownDefaultValueTAG.Maximum = new decimal(new int[] {
+            this.numericUpDownNumRetryPolling.Location = new System.Drawing.Point(412, 78);
+            this.numericUpDownNumRetryPolling.Maximum = new decimal(new int[] {
             50,
             0,
             0,
             0});
-            this.numericUpDownDefaultValueTAG.Minimum = new decimal(new int[] {
+            this.numericUpDownNumRetryPolling.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.numericUpDownDefaultValueTAG.Name = "numericUpDownDefaultValueTAG";
-            this.numericUpDownDefaultValueTAG.Size = new System.Drawing.Size(63, 20);
-            this.numericUpDownDefaultValueTAG.TabIndex = 5;
-            this.toolTip1.SetToolTip(this.numericUpDownDefaultValueTAG, "Number of polling messages sent to the OTS 30xx, without any response, before to" +
+            this.numericUpDownNumRetryPolling.Name = "numericUpDownNumRetryPolling";
+            this.numericUpDownNumRetryPolling.Size = new System.Drawing.Size(63, 20);
+            this.numericUpDownNumRetryPolling.TabIndex = 5;
+            this.toolTip1.SetToolTip(this.numericUpDownNumRetryPolling, "Number of polling messages sent to the OTS 30xx, without any response, before to" +
         " set the communication status to \"Disconnected\". Range Value:1-50 -  Default va" +
         "lue: 5.");
-            this.numericUpDownDefaultValueTAG.Value = new decimal(new int[] {
+            this.numericUpDownNumRetryPolling.Value = new decimal(new int[] {
             5,
             0,
             0,
@@ -1996,7 +1996,7 @@ namespace OPC_FibroLaser
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_DefaulValueTag)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownDefaultValueTAG)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownNumRetryPolling)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownReconnectionFrequency)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSystemUpdate)).EndInit();
             this.groupBox3.ResumeLayout(false);
@@ -2052,7 +2052,7 @@ namespace OPC_FibroLaser
         public System.Windows.Forms.NumericUpDown numericUpDownReconnectionFrequency;        
         private System.Windows.Forms.GroupBox groupBox3;        
         private System.Windows.Forms.Label label19;
-        public System.Windows.Forms.NumericUpDown numericUpDownDefaultValueTAG;
+        public System.Windows.Forms.NumericUpDown numericUpDownNumRetryPolling;
         private System.Windows.Forms.Button button_Cancel;
         private System.Windows.Forms.Button button_Save;
         private System.Windows.Forms.Button buttonRight;
