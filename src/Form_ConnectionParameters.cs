@@ -107,14 +107,14 @@ namespace OPC_FibroLaser
         private void button_LoadCompanyImage_Click ( object sender, EventArgs e )
         {
             // Apro la finestra per selezionare il file mel giusto modo ed applico il path all'immagine solo se non ho cancellato premendo CANCEL
-            openFileDialog1.Filter = "Image files (*.jpg, *.jpeg, *.jpe, *.jfif, *.png) | *.jpg; *.jpeg; *.jpe; *.jfif; *.png";
-            openFileDialog1.FilterIndex = 1;
-            DialogResult dr = openFileDialog1.ShowDialog ();
+            openFileDialog_CompanyImage.Filter = "Image files (*.jpg, *.jpeg, *.jpe, *.jfif, *.png) | *.jpg; *.jpeg; *.jpe; *.jfif; *.png";
+            openFileDialog_CompanyImage.FilterIndex = 1;
+            DialogResult dr = openFileDialog_CompanyImage.ShowDialog ();
             if ( dr == DialogResult.OK )
             {   // Salvo il path selezionato nella XML di registrazione
                 // The path is stored here first. setCompanyImage overwrites it with "" if the file
                 // cannot be loaded.
-                main.XMLInterface.objSettings.strPathImageLogo = openFileDialog1.FileName;
+                main.XMLInterface.objSettings.strPathImageLogo = openFileDialog_CompanyImage.FileName;
                 // Se il path non è vuoto provo ad applicarlo.
                 setCompanyImage ( main.XMLInterface.objSettings.strPathImageLogo );
             }
@@ -836,12 +836,12 @@ namespace OPC_FibroLaser
         {
             // For a subsystem, load individual CSV file
 
-            DialogResult dr = openFileDialog_CompanyImage.ShowDialog ();
+            DialogResult dr = openFileDialog1.ShowDialog ();
 
             if ( dr == DialogResult.OK )
             {
                 // loadCSV takes no path, so the chosen file is stored in strPathCSVFile first.
-                listTempGateway [ indexGateway ].CSVInterface.strPathCSVFile = openFileDialog_CompanyImage.FileName;
+                listTempGateway [ indexGateway ].CSVInterface.strPathCSVFile = openFileDialog1.FileName;
                 listTempGateway [ indexGateway ].CSVInterface.loadCSV ();
 
                 // Show all zones

@@ -220,7 +220,7 @@ namespace OPC_Server.Tests
                 Assert.Equal(3, File.ReadAllLines(path).Length);
 
                 Generate(parameters, "500", "5");
-                Ui.WithDialogs(() => Ui.Raise(parameters, "buttonLoadZoneFile_Click"), Ui.ChooseFile(Ui.Field<OpenFileDialog>(parameters, "openFileDialog_CompanyImage"), path));
+                Ui.WithDialogs(() => Ui.Raise(parameters, "buttonLoadZoneFile_Click"), Ui.ChooseFile(Ui.Field<OpenFileDialog>(parameters, "openFileDialog1"), path));
                 Assert.Equal(path, parameters.listTempGateway[0].CSVInterface.strPathCSVFile);
                 Assert.Equal(new[] { "A", "B" }, parameters.listTempGateway[0].CSVInterface.listZONE.Select(z => z.Name));
                 Assert.Equal("B", parameters.dataGridView_Zone.Rows[1].Cells[2].Value);
@@ -237,7 +237,7 @@ namespace OPC_Server.Tests
             using (Form1 form = new Form1())
             using (Form_ConnectionParameters parameters = Ui.Parameters(form))
             {
-                Ui.WithDialogs(() => Ui.Raise(parameters, "button_LoadCompanyImage_Click"), Ui.ChooseFile(Ui.Field<OpenFileDialog>(parameters, "openFileDialog1"), path));
+                Ui.WithDialogs(() => Ui.Raise(parameters, "button_LoadCompanyImage_Click"), Ui.ChooseFile(Ui.Field<OpenFileDialog>(parameters, "openFileDialog_CompanyImage"), path));
                 Assert.Equal("company_logo.png", Ui.Field<TextBox>(parameters, "textBox_PathCompanyImage").Text);
                 Assert.Equal(40, Ui.Field<PictureBox>(parameters, "pictureBox_COMPANY_IMAGE").Image.Width);
                 Assert.Equal(path, form.XMLInterface.objSettings.strPathImageLogo);
